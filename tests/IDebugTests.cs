@@ -20,7 +20,7 @@ public class IDebugTests {
 
 	[Fact]
 	public void LogsValuesAsOneCommaJoinedLine() {
-		Assert.Equal(("1,a \n\nWarning: 2 \n", "Error: x,3 \n"), Run(() => { IDebug.Log(1, "a"); IDebug.Log(); IDebug.LogWarning(2); IDebug.LogError("x", 3); }));
+		Assert.Equal(("1,a \nWarning: 2,b \n", "Error: x,3 \n"), Run(() => { IDebug.Log(1, "a"); IDebug.LogWarning(2, "b"); IDebug.LogError("x", 3); }));
 	}
 
 	[Fact]
